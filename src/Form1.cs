@@ -130,10 +130,10 @@ namespace swftojpg
             ss = (Size)this.Invoke(new xinxi(xinxia), 1);
             var FolderBrowserDialog = new FolderBrowserDialog();
             FolderBrowserDialog.Description = "tYpD^9M}f&Nw~~?4";
-            // If the folder dialog is cancelled, the method returns without sending -10000, so the
-            // buttons stay disabled.
+            // If the folder dialog is cancelled, the run ends with -10000 so the buttons come back.
             if (FolderBrowserDialog.ShowDialog() != DialogResult.OK)
             {
+                this.Invoke(new yiny(tianjia), -10000);
                 return;
             }
 

@@ -130,6 +130,37 @@ namespace swftojpg.Tests
         }
 
         [Fact]
+        public void CancellingTheOutputFolderEndsTheRunAndEnablesTheButtons()
+        {
+            using (var form = Shown("a.swf"))
+            {
+                foreach (Button button in Locked(form))
+                {
+                    button.Enabled = false;
+                }
+
+                var worker = new Thread(() => form.zh(new[] { "a.swf" })) { IsBackground = true };
+                worker.SetApartmentState(ApartmentState.STA);
+                worker.Start();
+                // The folder dialog is the one window made on the worker thread.
+                Form folderDialog = null;
+                while (folderDialog == null)
+                {
+                    Application.DoEvents();
+                    folderDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open.InvokeRequired);
+                }
+
+                folderDialog.Invoke(new MethodInvoker(() => folderDialog.DialogResult = DialogResult.Cancel));
+                while (worker.IsAlive)
+                {
+                    Application.DoEvents();
+                }
+
+                Assert.All(Locked(form), button => Assert.True(button.Enabled));
+            }
+        }
+
+        [Fact]
         public void SizeDialogResetsOnOpeningAndPresetsSetTheSize()
         {
             skin.pagesize = new Size(1, 1);
