@@ -38,15 +38,15 @@ namespace swftojpg
 		{
 			// Preset values must stay within the sliders' 100 to 5000 range, or setting Value
 			// throws.
-			TrackBar1.Value = 327;
-			TrackBar2.Value = 669;
+			TrackBar1.Value = 827;
+			TrackBar2.Value = 1169;
 			inti();
 		}
 
 		private void Button3_Click(object sender, EventArgs e)
 		{
-			TrackBar1.Value = 2480;
-			TrackBar2.Value = 3508;
+			TrackBar1.Value = 327;
+			TrackBar2.Value = 669;
 			inti();
 		}
 

@@ -170,10 +170,10 @@ namespace swftojpg.Tests
 
             var presets = new[]
             {
-                (dialog.Button1, new Size(327, 669)),
                 (dialog.Button2, new Size(1027, 1369)),
-                (dialog.Button3, new Size(2480, 3508)),
+                (dialog.Button3, new Size(327, 669)),
                 (dialog.Button4, new Size(2980, 4008)),
+                (dialog.Button1, new Size(827, 1169)),
             };
             foreach (var (button, size) in presets)
             {
