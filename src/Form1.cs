@@ -150,14 +150,16 @@ namespace swftojpg
                 QQ.ScrollBarsEnabled = false;
                 QQ.Navigate(assf[iii]);
                 var strTimea = DateAndTime.Now;
+                bool renavigated = false;
                 // DoEvents pumps messages on this thread; without it the browser never reaches
-                // Complete. At exactly 30 seconds the page is navigated again. After 120 seconds
+                // Complete. At 30 seconds the page is navigated again, once. After 120 seconds
                 // the wait gives up and whatever has rendered is captured.
                 while (QQ.ReadyState != WebBrowserReadyState.Complete)
                 {
                     System.Windows.Forms.Application.DoEvents();
-                    if (DateAndTime.DateDiff(DateInterval.Second, strTimea, DateAndTime.Now, FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1) == 30L)
+                    if (!renavigated && DateAndTime.DateDiff(DateInterval.Second, strTimea, DateAndTime.Now, FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1) == 30L)
                     {
+                        renavigated = true;
                         QQ.Navigate(assf[iii]);
                     }
 
@@ -176,7 +178,7 @@ namespace swftojpg
                     // The output name is the source file name, lowercased, with ".swf" removed,
                     // plus ".jpg". For example "C:\a\Intro.SWF" becomes "<path>\intro.jpg".
                     // Sources with the same name therefore write to the same file.
-                    var ff = File.OpenWrite(path + @"\" + My.MyProject.Computer.FileSystem.GetName(assf[iii]).ToLower().Replace(".swf", "") + ".jpg");
+                    var ff = File.Create(path + @"\" + My.MyProject.Computer.FileSystem.GetName(assf[iii]).ToLower().Replace(".swf", "") + ".jpg");
                     bitmap.Save(ff, System.Drawing.Imaging.ImageFormat.Jpeg);
                     ff.Close();
                     bitmap.Dispose();
