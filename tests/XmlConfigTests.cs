@@ -27,8 +27,11 @@ namespace swftojpg.Tests
             Assert.Equal("v", reread.Read_Attribute("a/b", "k"));
             Assert.Equal("none", reread.Read_Attribute("a/b", "missing", "none"));
 
+            reread.Write("a/d", "kept");
             reread.Remove("a/b");
-            Assert.Equal("none", reread.Read("a/b/c", "none"));
+            var removed = new Xml_Config(_file);
+            Assert.Equal("none", removed.Read("a/b/c", "none"));
+            Assert.Equal("kept", removed.Read("a/d"));
         }
 
         [Fact]

@@ -221,9 +221,13 @@ namespace swftojpg.Lh.Config
 				xmlNodeList = xmlElement.GetElementsByTagName(name);
 				if (xmlNodeList.Count > 0 && !Information.IsNothing(xmlNodeList[0]))
 				{
-					xmlNodeList[0].ParentNode.RemoveChild(xmlNodeList[0]);
+					xmlElement = (XmlElement)xmlNodeList[0];
+					continue;
 				}
+				return;
 			}
+			xmlElement.ParentNode.RemoveChild(xmlElement);
+			_xml.Save(_xmlfilename);
 		}
 	}
 }
