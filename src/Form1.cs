@@ -1,10 +1,7 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
@@ -57,8 +54,8 @@ namespace swftojpg
 
             // The registration result sets the allowance that Button9_Click and zh enforce: 50000
             // when registered, 50 otherwise.
-            bool i = Module1.MClient.RegisterCode_Verification(Module1.MRsaPublic);
-            if (i)
+            bool registered = Module1.MClient.RegisterCode_Verification(Module1.MRsaPublic);
+            if (registered)
             {
                 Module1.MAllowCount = 50000;
                 Button8.Text = "OKskq50n+oM(|cdV}IFhj]^STXfRzWv{PVUG";
@@ -75,7 +72,7 @@ namespace swftojpg
             {
                 Module1.MClient.AddProductCount();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
 
@@ -99,10 +96,9 @@ namespace swftojpg
             Button3.Enabled = false;
             Label1.Text = "2)Dp]%\"E;+ir!MPV-[FW+xw";
             // The item texts are copied to an array so the worker never reads ListView1 directly.
-            string[] tmpList = new string[ListView1.Items.Count - 1 + 1];
+            string[] tmpList = new string[ListView1.Items.Count];
             ProgressBar1.Maximum = ListView1.Items.Count;
-            int loopTo = ListView1.Items.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
+            for (int i = 0; i < ListView1.Items.Count; i++)
                 tmpList[i] = ListView1.Items[i].Text;
             Module1.MError = "";
             // The worker thread is kept in tr so Button1 can abort it.
@@ -117,86 +113,81 @@ namespace swftojpg
         /// Invoke, and progress goes back through tianjia. The thread must be STA because it
         /// creates WebBrowser controls and shows a FolderBrowserDialog.
         /// </summary>
-        public void zh(string[] aa)
+        public void zh(string[] files)
         {
             // Selector 2 carries the conversion allowance (MAllowCount) in the Width field, not a
             // page width.
-            var now = this.Invoke(new xinxi(xinxia), 2);
-            var ss = (Size)now;
-            var size_width = ss.Width;
+            var allowCount = ((Size)this.Invoke(new xinxi(xinxia), 2)).Width;
 
             // Selector 1 returns the chosen page size. Every snapshot is taken at exactly this
             // width and height.
-            ss = (Size)this.Invoke(new xinxi(xinxia), 1);
-            var FolderBrowserDialog = new FolderBrowserDialog();
-            FolderBrowserDialog.Description = "tYpD^9M}f&Nw~~?4";
+            var pageSize = (Size)this.Invoke(new xinxi(xinxia), 1);
+            var folderDialog = new FolderBrowserDialog();
+            folderDialog.Description = "tYpD^9M}f&Nw~~?4";
             // If the folder dialog is cancelled, the run ends with -10000 so the buttons come back.
-            if (FolderBrowserDialog.ShowDialog() != DialogResult.OK)
+            if (folderDialog.ShowDialog() != DialogResult.OK)
             {
                 this.Invoke(new yiny(tianjia), -10000);
                 return;
             }
 
-            string path;
-            path = FolderBrowserDialog.SelectedPath;
+            string path = folderDialog.SelectedPath;
             Directory.CreateDirectory(path);
 
-            string[] assf = aa;
-            var aasss = new yiny(tianjia);
-            int iil = assf.Count() - 1;
-            for (int iii = 0; iii <= iil; iii++)
+            var progress = new yiny(tianjia);
+            for (int i = 0; i < files.Length; i++)
             {
-                var QQ = new WebBrowser();
-                QQ.ScrollBarsEnabled = false;
-                QQ.Navigate(assf[iii]);
-                var strTimea = DateAndTime.Now;
+                var browser = new WebBrowser();
+                browser.ScrollBarsEnabled = false;
+                browser.Navigate(files[i]);
+                var started = DateAndTime.Now;
                 bool renavigated = false;
                 // DoEvents pumps messages on this thread; without it the browser never reaches
                 // Complete. At 30 seconds the page is navigated again, once. After 120 seconds
                 // the wait gives up and whatever has rendered is captured.
-                while (QQ.ReadyState != WebBrowserReadyState.Complete)
+                while (browser.ReadyState != WebBrowserReadyState.Complete)
                 {
                     System.Windows.Forms.Application.DoEvents();
-                    if (!renavigated && DateAndTime.DateDiff(DateInterval.Second, strTimea, DateAndTime.Now, FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1) == 30L)
+                    if (!renavigated && DateAndTime.DateDiff(DateInterval.Second, started, DateAndTime.Now) == 30L)
                     {
                         renavigated = true;
-                        QQ.Navigate(assf[iii]);
+                        browser.Navigate(files[i]);
                     }
 
-                    if (DateAndTime.DateDiff(DateInterval.Second, strTimea, DateAndTime.Now, FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1) > 120L)
+                    if (DateAndTime.DateDiff(DateInterval.Second, started, DateAndTime.Now) > 120L)
                     {
                         break;
                     }
                 }
 
-                QQ.Width = ss.Width;
-                QQ.Height = ss.Height;
+                browser.Width = pageSize.Width;
+                browser.Height = pageSize.Height;
                 try
                 {
-                    var bitmap = new Bitmap(QQ.Width, QQ.Height);
-                    QQ.DrawToBitmap(bitmap, new Rectangle(new Point(0, 0), new Size(QQ.Width, QQ.Height)));
+                    var bitmap = new Bitmap(browser.Width, browser.Height);
+                    browser.DrawToBitmap(bitmap, new Rectangle(new Point(0, 0), new Size(browser.Width, browser.Height)));
                     // The output name is the source file name, lowercased, with ".swf" removed,
                     // plus ".jpg". For example "C:\a\Intro.SWF" becomes "<path>\intro.jpg".
                     // Sources with the same name therefore write to the same file.
-                    var ff = File.Create(path + @"\" + My.MyProject.Computer.FileSystem.GetName(assf[iii]).ToLower().Replace(".swf", "") + ".jpg");
-                    bitmap.Save(ff, System.Drawing.Imaging.ImageFormat.Jpeg);
-                    ff.Close();
+                    var stream = File.Create(path + @"\" + My.MyProject.Computer.FileSystem.GetName(files[i]).ToLower().Replace(".swf", "") + ".jpg");
+                    bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    stream.Close();
                     bitmap.Dispose();
-                    QQ.Dispose();
+                    browser.Dispose();
                 }
                 catch (Exception x)
                 {
                     // A failure is recorded and the loop moves on, so one bad file does not stop
                     // the batch.
-                    Module1.MError = Module1.MError + @"\" + assf[iii] + "生成失败:" + x.Message + "," + Constants.vbCrLf;
+                    Module1.MError = Module1.MError + @"\" + files[i] + "生成失败:" + x.Message + "," + Constants.vbCrLf;
                 }
 
                 // Sends the 1-based count of items done, which tianjia uses as the progress value
                 // and list position.
-                this.Invoke(aasss, iii + 1);
+                this.Invoke(progress, i + 1);
                 // Stops once the index passes the allowance read at the start. The check runs
                 // after the snapshot, so the item at that index is still processed.
-                if (iii > size_width)
+                if (i > allowCount)
                 {
                     break;
                 }
@@ -219,7 +210,7 @@ namespace swftojpg
                     Process.Start(log);
                 }
             }
-            catch (Exception x)
+            catch (Exception)
             {
             }
 
@@ -229,16 +220,16 @@ namespace swftojpg
             }
 
             // -10000 is the sentinel that tells tianjia the run is over.
-            this.Invoke(aasss, -10000);
+            this.Invoke(progress, -10000);
         }
 
         /// <summary>
         /// Runs on the UI thread. -10000 re-enables the controls. Any other value is a 1-based
         /// progress count, so it must be between 1 and ProgressBar1.Maximum.
         /// </summary>
-        public void tianjia(int ia)
+        public void tianjia(int count)
         {
-            if (ia == -10000)
+            if (count == -10000)
             {
                 Button2.Enabled = true;
                 Button4.Enabled = true;
@@ -249,11 +240,11 @@ namespace swftojpg
             }
             else
             {
-                ProgressBar1.Value = ia;
-                Label2.Text = ia.ToString() + @"\" + ProgressBar1.Maximum.ToString();
-                ListView1.Items[ia - 1].Selected = true;
-                ListView1.EnsureVisible(ia - 1);
-                ListView1.Items[ia - 1].BackColor = Color.FromArgb(0, 178, 191);
+                ProgressBar1.Value = count;
+                Label2.Text = count.ToString() + @"\" + ProgressBar1.Maximum.ToString();
+                ListView1.Items[count - 1].Selected = true;
+                ListView1.EnsureVisible(count - 1);
+                ListView1.Items[count - 1].BackColor = Color.FromArgb(0, 178, 191);
             }
         }
 
@@ -261,24 +252,24 @@ namespace swftojpg
         /// Lets the worker read UI-side state through one delegate type. Any selector other than 1
         /// or 2 returns an empty Size.
         /// </summary>
-        public Size xinxia(int ib)
+        public Size xinxia(int selector)
         {
-            Size ss = default;
-            switch (ib)
+            Size size = default;
+            switch (selector)
             {
                 case 1:
                     {
-                        ss = skin.pagesize;
+                        size = skin.pagesize;
                         break;
                     }
                 case 2:
                     {
-                        ss.Width = Module1.MAllowCount;
+                        size.Width = Module1.MAllowCount;
                         break;
                     }
             }
 
-            return ss;
+            return size;
         }
 
         private void Button9_Click(object sender, EventArgs e)
@@ -291,16 +282,15 @@ namespace swftojpg
             OpenFileDialog1.Filter = "mJh::{:]wdK%*T2d,P/^oIfOo'LE>\">fG[X<09ePg)!sP>P&\"2!s'}.N9'Pwm3'ovA'\\aF-?fXJC#|Iq _$w/kS79?Dh?5w7TJ_fKEkkN~`Gw|+0@>fKx$>A)M{q:g_ySOeBd<:xuA)>C.\">";
             OpenFileDialog1.ShowDialog();
             // When the dialog is cancelled, FileNames is empty and nothing is added.
-            if (OpenFileDialog1.FileNames.Count() == 0)
+            if (OpenFileDialog1.FileNames.Length == 0)
             {
                 return;
-
             }
 
-            foreach (string i in OpenFileDialog1.FileNames)
+            foreach (string fileName in OpenFileDialog1.FileNames)
             {
                 var item = new ListViewItem();
-                item.Text = i;
+                item.Text = fileName;
                 ListView1.Items.Add(item);
             }
 
@@ -313,8 +303,6 @@ namespace swftojpg
             }
 
             ListView1.Columns[0].Text = "4*wWmdC]<aEJd^6-r+3Sb" + ListView1.Items.Count.ToString() + "]*o.V";
-
-            return;
         }
 
         private void Button3_Click(object sender, EventArgs e)
@@ -329,25 +317,25 @@ namespace swftojpg
 
         private void Button5_Click(object sender, EventArgs e)
         {
-            string BbB = "";
-            BbB = BbB + "\r\n";
+            string message = "";
+            message = message + "\r\n";
             if (Module1.MClient.RegisterCode_Verification(Module1.MRsaPublic))
             {
 
-                BbB = BbB + "" + "E{~%QKPw_#4X7D'eQ_v{Gowb+k?[\"3Gz8)9(X/3,+%f_." + Module1.MVersion + "\r\n";
-                BbB = BbB + "--------" + "\r\n";
-                BbB = BbB + @"\" + "ekei>t);E)G4^26.Ph1$8u-{p3ET6v9c4_jQ(?M[5:wDW";
-                BbB = BbB + "\r\n人生得意须尽欢，莫使金樽空对月\r\n天生我材必有用，千金散尽还复来";
+                message = message + "E{~%QKPw_#4X7D'eQ_v{Gowb+k?[\"3Gz8)9(X/3,+%f_." + Module1.MVersion + "\r\n";
+                message = message + "--------" + "\r\n";
+                message = message + @"\" + "ekei>t);E)G4^26.Ph1$8u-{p3ET6v9c4_jQ(?M[5:wDW";
+                message = message + "\r\n人生得意须尽欢，莫使金樽空对月\r\n天生我材必有用，千金散尽还复来";
             }
             else
             {
-                BbB = BbB + "" + "'<hG}C{cdSPzK>vIc+Y:W/P.,FN/b5U@c=ZeW /5pG{+N7^" + Module1.MVersion + "\r\n";
-                BbB = BbB + "--------" + "\r\n";
-                BbB = BbB + @"\" + "ekei>t);E)G4^26.Ph1$8u-{p3ET6v9c4_jQ(?M[5:wDW";
-                BbB = BbB + "\r\n军情紧急投全策，兵甲精强候四夷";
+                message = message + "'<hG}C{cdSPzK>vIc+Y:W/P.,FN/b5U@c=ZeW /5pG{+N7^" + Module1.MVersion + "\r\n";
+                message = message + "--------" + "\r\n";
+                message = message + @"\" + "ekei>t);E)G4^26.Ph1$8u-{p3ET6v9c4_jQ(?M[5:wDW";
+                message = message + "\r\n军情紧急投全策，兵甲精强候四夷";
             }
 
-            Interaction.MsgBox(BbB, MsgBoxStyle.OkOnly, "");
+            Interaction.MsgBox(message, MsgBoxStyle.OkOnly, "");
         }
 
         private void Button1_Click(object sender, EventArgs e)
@@ -384,9 +372,9 @@ namespace swftojpg
                 // Only the texts of the two items are swapped. Colours and other item state stay
                 // at their positions.
                 int i = ListView1.SelectedItems[0].Index;
-                string iii = ListView1.Items[i].Text;
+                string text = ListView1.Items[i].Text;
                 ListView1.Items[i].Text = ListView1.Items[i - 1].Text;
-                ListView1.Items[i - 1].Text = iii;
+                ListView1.Items[i - 1].Text = text;
                 ListView1.Items[i - 1].Selected = true;
                 ListView1.EnsureVisible(i - 1);
             }
@@ -407,9 +395,9 @@ namespace swftojpg
 
             {
                 int i = ListView1.SelectedItems[0].Index;
-                string iii = ListView1.Items[i].Text;
+                string text = ListView1.Items[i].Text;
                 ListView1.Items[i].Text = ListView1.Items[i + 1].Text;
-                ListView1.Items[i + 1].Text = iii;
+                ListView1.Items[i + 1].Text = text;
                 ListView1.Items[i + 1].Selected = true;
                 ListView1.EnsureVisible(i + 1);
             }
@@ -457,8 +445,8 @@ namespace swftojpg
                 return;
             }
 
-            var NetRegister = new NetRegister();
-            NetRegister.ShowDialog();
+            var netRegister = new NetRegister();
+            netRegister.ShowDialog();
         }
 
         protected override void Dispose(bool disposing)
