@@ -1,17 +1,11 @@
 using System;
-using System.Linq;
-
-
 using System.Xml;
 using System.Windows.Forms;
 using System.IO;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 using swftojpg.Lh.Security;
-using swftojpg;
-using swftojpg.Lh;
 
 namespace swftojpg.Lh.Config
 {
@@ -21,10 +15,8 @@ namespace swftojpg.Lh.Config
 
 		private XmlDocument _xml;
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Xml_Config(string xmlfilename = "")
 		{
-			_xmlfilename = "";
 			if (string.IsNullOrWhiteSpace(xmlfilename))
 			{
 				_xmlfilename = Application.StartupPath + "\\" + "config.xml";
@@ -52,13 +44,10 @@ namespace swftojpg.Lh.Config
 			_xml.Save(_xmlfilename);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Write(string groupby, string content)
 		{
-			string[] array = groupby.Split('/');
 			XmlElement xmlElement = _xml.DocumentElement;
-			string[] array2 = array;
-			foreach (string name in array2)
+			foreach (string name in groupby.Split('/'))
 			{
 				XmlNodeList elementsByTagName = xmlElement.GetElementsByTagName(name);
 				if (elementsByTagName.Count <= 0 || Information.IsNothing(elementsByTagName[0]))
@@ -76,13 +65,10 @@ namespace swftojpg.Lh.Config
 			_xml.Save(_xmlfilename);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Write_Attribute(string groupby, string AttributeName, string content)
 		{
-			string[] array = groupby.Split('/');
 			XmlElement xmlElement = _xml.DocumentElement;
-			string[] array2 = array;
-			foreach (string name in array2)
+			foreach (string name in groupby.Split('/'))
 			{
 				XmlNodeList elementsByTagName = xmlElement.GetElementsByTagName(name);
 				if (elementsByTagName.Count <= 0 || Information.IsNothing(elementsByTagName[0]))
@@ -107,15 +93,12 @@ namespace swftojpg.Lh.Config
 			_xml.Save(_xmlfilename);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public string Read(string groupby, string defaultvales = "")
 		{
-			string[] array = groupby.Split('/');
 			XmlNodeList xmlNodeList;
 			XmlElement xmlElement = _xml.DocumentElement;
 			string value;
-			string[] array2 = array;
-			foreach (string name in array2)
+			foreach (string name in groupby.Split('/'))
 			{
 				xmlNodeList = xmlElement.GetElementsByTagName(name);
 				if (xmlNodeList.Count > 0 && !Information.IsNothing(xmlNodeList[0]))
@@ -133,15 +116,12 @@ namespace swftojpg.Lh.Config
 			return value;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public string Read_Attribute(string groupby, string AttributesName, string defaultvales = "")
 		{
-			string[] array = groupby.Split('/');
 			XmlNodeList xmlNodeList;
 			XmlElement xmlElement = _xml.DocumentElement;
 			string value;
-			string[] array2 = array;
-			foreach (string name in array2)
+			foreach (string name in groupby.Split('/'))
 			{
 				xmlNodeList = xmlElement.GetElementsByTagName(name);
 				if (xmlNodeList.Count > 0 && !Information.IsNothing(xmlNodeList[0]))
@@ -165,14 +145,10 @@ namespace swftojpg.Lh.Config
 
 		public XmlDocument XmlDocument
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				XmlDocument result = _xml;
-
-				return result;
+				return _xml;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
 				_xml = value;
@@ -182,26 +158,17 @@ namespace swftojpg.Lh.Config
 		[IndexerName("ConnectionString")]
 		public string this[string connanme = "default"]
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				string result;
 				try
 				{
-					string text = Read("connectionStrings/" + connanme);
-					text = DES.Decode(text, "Hblh");
-					result = text;
+					return DES.Decode(Read("connectionStrings/" + connanme), "Hblh");
 				}
-				catch (Exception ex)
+				catch (Exception)
 				{
-					ProjectData.SetProjectError(ex);
-					result = "";
-					ProjectData.ClearProjectError();
+					return "";
 				}
-
-				return result;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
 				Write("connectionStrings/" + connanme, DES.Encode(value, "Hblh"));
@@ -209,14 +176,11 @@ namespace swftojpg.Lh.Config
 			}
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Remove(string VParaName)
 		{
-			string[] array = VParaName.Split('/');
 			XmlNodeList xmlNodeList;
 			XmlElement xmlElement = _xml.DocumentElement;
-			string[] array2 = array;
-			foreach (string name in array2)
+			foreach (string name in VParaName.Split('/'))
 			{
 				xmlNodeList = xmlElement.GetElementsByTagName(name);
 				if (xmlNodeList.Count > 0 && !Information.IsNothing(xmlNodeList[0]))
